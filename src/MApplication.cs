@@ -1,0 +1,4 @@
+public static class MApplication
+{
+    public static Constants.MenuState MenuState;
+}
