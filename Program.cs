@@ -10,6 +10,9 @@ new StaminaPickup().SendMessage("OnTriggerEnter", new Collider());
 new StaminaPickup().SendMessage("OnTriggerEnter", new Collider());
 Debug.Log("Stamina " + stamina.Current);
 
-var controller = new LoadSceneController { SceneToLoad = Constants.Scenes.Game, MenuState = Constants.MenuState.Main };
+var controller = new LoadSceneController { SceneToLoad = Constants.Scenes.Game, MenuState = Constants.MenuState.Main, Loader = new AsyncSceneLoader() };
 controller.SendMessage("Start");
+controller.Load();
+Debug.Log("Menu " + MApplication.MenuState);
+controller.Loader = null;
 controller.Load();

@@ -28,6 +28,13 @@ public class LoadSceneController : MonoBehaviour
 
     private void DelayLoad()
     {
+        // None leaves the current menu state untouched; other values are stored before loading
+        // so the new scene can read them.
+        if (MenuState != Constants.MenuState.None)
+        {
+            MApplication.MenuState = MenuState;
+        }
+
         if (Loader)
         {
             Loader.LoadScene(SceneToLoad.ToString());
@@ -35,13 +42,6 @@ public class LoadSceneController : MonoBehaviour
         else
         {
             Thread.Sleep(500);
-            // None leaves the current menu state untouched; other values are stored before loading
-            // so the new scene can read them.
-            if (MenuState != Constants.MenuState.None)
-            {
-                MApplication.MenuState = MenuState;
-            }
-
             SceneManager.LoadScene(SceneToLoad.ToString());
         }
     }

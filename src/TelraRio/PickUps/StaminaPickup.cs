@@ -13,11 +13,12 @@ namespace TelraRio.PickUps
 
         protected override void TakePickUp()
         {
-            AdsManager.ShowFullscreenAd();
             CharacterController.Player player = PlayerInteractionsManager.Instance.Player;
-            // Full stamina returns before base.TakePickUp, after the ad has already shown.
+            // Full stamina returns before the ad and base.TakePickUp.
             if (player.stats.stamina.Current >= player.stats.stamina.Max)
                 return;
+
+            AdsManager.ShowFullscreenAd();
 
             // The cast truncates, so Max 5 at 0.5 restores 2 and the message shows 50.
             int value = (int)(player.stats.stamina.Max * StaminaRestoreAmount);
